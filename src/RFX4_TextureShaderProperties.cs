@@ -1,0 +1,11 @@
+public enum RFX4_TextureShaderProperties
+{
+    _MainTex,
+    _DistortTex,
+    _Mask,
+    _Cutout,
+    _CutoutTex,
+    _Bump,
+    _BumpTex,
+    _EmissionTex
+}
